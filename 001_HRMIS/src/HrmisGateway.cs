@@ -1081,3 +1081,135 @@ public class LeaveGlobalRes : HrmisGatewayModel.Dto.MessageResBase {
         }
     }
 }
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppDefaultReq", Namespace="")]
+public class LeaveAppDefaultReq : HrmisGatewayModel.Dto.MessageBase {
+    
+    private int coidField;
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public int coid {
+        get {
+            return this.coidField;
+        }
+        set {
+            this.coidField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppRes", Namespace="")]
+public class LeaveAppRes : HrmisGatewayModel.Dto.MessageResBase {
+    
+    private HrmisGatewayModel.Dto.LeaveAppDetail[] detailField;
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public HrmisGatewayModel.Dto.LeaveAppDetail[] detail {
+        get {
+            return this.detailField;
+        }
+        set {
+            this.detailField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppReplacementRes", Namespace="")]
+public class LeaveAppReplacementRes : HrmisGatewayModel.Dto.MessageResBase {
+    
+    private HrmisGatewayModel.Dto.LeaveAppReplacementDetail[] detailField;
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public HrmisGatewayModel.Dto.LeaveAppReplacementDetail[] detail {
+        get {
+            return this.detailField;
+        }
+        set {
+            this.detailField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.Runtime.Serialization.DataContractAttribute(Name="LeaveWorkflowRes", Namespace="")]
+public class LeaveWorkflowRes : HrmisGatewayModel.Dto.MessageResBase {
+    
+    private HrmisGatewayModel.Dto.LeaveWorkflowDetail[] detailField;
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public HrmisGatewayModel.Dto.LeaveWorkflowDetail[] detail {
+        get {
+            return this.detailField;
+        }
+        set {
+            this.detailField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppCheckingRes", Namespace="")]
+public class LeaveAppCheckingRes : HrmisGatewayModel.Dto.MessageResBase {
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.Runtime.Serialization.DataContractAttribute(Name="LeaveStatusRes", Namespace="")]
+public class LeaveStatusRes : HrmisGatewayModel.Dto.MessageResBase {
+    
+    private HrmisGatewayModel.Dto.LeaveStatusDetail[] detailField;
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public HrmisGatewayModel.Dto.LeaveStatusDetail[] detail {
+        get {
+            return this.detailField;
+        }
+        set {
+            this.detailField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppDefaultVerRes", Namespace="")]
+public class LeaveAppDefaultVerRes : HrmisGatewayModel.Dto.MessageResBase {
+    
+    private HrmisGatewayModel.Dto.LeaveAppDefaultVerDetail[] detailField;
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public HrmisGatewayModel.Dto.LeaveAppDefaultVerDetail[] detail {
+        get {
+            return this.detailField;
+        }
+        set {
+            this.detailField = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppDefaultAprRes", Namespace="")]
+public class LeaveAppDefaultAprRes : HrmisGatewayModel.Dto.MessageResBase {
+    
+    private HrmisGatewayModel.Dto.LeaveAppDefaultAprDetail[] detailField;
+    
+    [System.Runtime.Serialization.DataMemberAttribute()]
+    public HrmisGatewayModel.Dto.LeaveAppDefaultAprDetail[] detail {
+        get {
+            return this.detailField;
+        }
+        set {
+            this.detailField = value;
+        }
+    }
+}

@@ -2,6 +2,7 @@ using Android.Graphics;
 using System.IO;
 using System;
 using Android.Media;
+[assembly: Xamarin.Forms.Dependency(typeof(HRMIS.Droid.ImageResizer))]
 
 namespace HRMIS.Droid
 {

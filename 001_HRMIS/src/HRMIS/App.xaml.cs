@@ -458,11 +458,12 @@ namespace HRMIS
 
         /// <summary>
         /// Returns a new EndpointAddress on every call. The https scheme is required by the
-        /// Transport security in CreateBinding.
+        /// Transport security in CreateBinding. The setting HRMIS_GATEWAY_URL, when set, replaces
+        /// the fixed address.
         /// </summary>
         public static System.ServiceModel.EndpointAddress GetEndpoint()
         {
-            return new System.ServiceModel.EndpointAddress("https://hrmismobile.example/HrmisGatewayLive/LeaveAppService.svc/soap");
+            return new System.ServiceModel.EndpointAddress(Environment.GetEnvironmentVariable("HRMIS_GATEWAY_URL") ?? "https://hrmismobile.example/HrmisGatewayLive/LeaveAppService.svc/soap");
         }
 
         public static System.ServiceModel.BasicHttpBinding CreateBinding()

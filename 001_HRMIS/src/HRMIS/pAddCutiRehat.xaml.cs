@@ -537,13 +537,12 @@ namespace HRMIS
 		//handle for update to be string
 		private async void pkrBandar_Unfocused(object sender, FocusEventArgs e)
 		{
-			if (pkrBandar.SelectedIndex > 0)
+			if (pkrBandar.SelectedIndex >= 0)
 			{
 				await Task.Delay(200);
 				string[] strSplit={"%#%"};
 				// Works only while the picker items and the joined code string come from the same
-				// GetCity reply. The "> 0" test above means index 0 never updates App.App_citycd,
-				// so the first city keeps whatever code was there before.
+				// GetCity reply.
 				App.App_citycd = App.App_strcitycd.Split(strSplit,StringSplitOptions.None)[pkrBandar.SelectedIndex];
 			}
 		}
@@ -553,7 +552,7 @@ namespace HRMIS
 		{
 			// Changing the shift type resets both dates to today and the count to 1 day, so a
 			// count made under the other rule is not kept.
-			if (pkrGiliran.SelectedIndex > 0)
+			if (pkrGiliran.SelectedIndex >= 0)
 			{
 				await Task.Delay(500);
 

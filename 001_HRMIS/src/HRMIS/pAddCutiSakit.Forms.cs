@@ -16,7 +16,7 @@ using Acr.UserDialogs;
 using HrmisGatewayModel;
 using Plugin.Connectivity;
 using Plugin.DeviceInfo;
-using HrmisMobile;
+using MessageHeader = HrmisGatewayModel.Dto.MessageHeader;
 
 namespace HRMIS
 {

@@ -326,9 +326,7 @@ namespace HRMIS
 
         async void pkrBandar_Unfocused(object sender, FocusEventArgs e)
         {
-            // Index 0 is skipped, so choosing the first city leaves App_citycd unchanged rather
-            // than taking the first code.
-            if (pkrBandar.SelectedIndex > 0)
+            if (pkrBandar.SelectedIndex >= 0)
             {
                 await Task.Delay(200);
                 string[] separatingStrings = { "%#%" };

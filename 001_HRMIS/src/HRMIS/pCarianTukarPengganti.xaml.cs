@@ -2,7 +2,6 @@ using System;
 using Acr.UserDialogs;
 using Plugin.Connectivity;
 using System.ServiceModel;
-using HrmisGatewayModel.Data;
 using HrmisGatewayModel.Dto;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;

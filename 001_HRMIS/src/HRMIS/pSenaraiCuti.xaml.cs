@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
-using VELDERA.HRMIS._Mobile;
+using HrmisGatewayModel.Dto;
 using System.Net.Mail;
 
 using Plugin.Connectivity;
@@ -11,7 +11,6 @@ using System.ServiceModel;
 using HRMIS._Model;
 using Acr.UserDialogs;
 using Xamarin.Forms;
-using Acr.UserDialogs.Infrastructure;
 using 
 Xamarin.Forms.Xaml;
 

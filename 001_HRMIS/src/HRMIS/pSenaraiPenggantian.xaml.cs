@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
-using VELDERA.HRMIS._Mobile;
 using System.Net.Mail;
 
 using Plugin.Connectivity;
@@ -12,14 +11,12 @@ using System.ServiceModel;
 using HRMIS._Model;
 using Acr.UserDialogs;
 using Xamarin.Forms;
-using Acr.UserDialogs.Infrastructure;
 using 
 Xamarin.Forms.Xaml;
 using System.Xml.Linq;
 using System.Net.Http;
 using HrmisGatewayModel.Dto;
 
-using HrmisGatewayMobile.CoreService;
 using System.Linq;
 
 namespace HRMIS

@@ -9,7 +9,6 @@ using Xamarin.Forms;
 using HrmisGatewayModel;
 
 using Acr.UserDialogs;
-using HrmisGatewayModel.Data;
 using HrmisGatewayModel.Dto;
 using Plugin.Media;
 using Plugin.Media.Abstractions;

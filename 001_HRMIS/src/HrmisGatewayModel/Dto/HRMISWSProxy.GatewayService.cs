@@ -20,7 +20,7 @@ namespace HrmisGatewayModel.Dto {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(LeaveStatusReq))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(LeaveSuppDocReq))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(LeaveWorkflowReq))]
-    public class MessageBase {
+    public partial class MessageBase {
         
         private MessageHeader headerField;
         
@@ -38,7 +38,7 @@ namespace HrmisGatewayModel.Dto {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="MessageHeader", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class MessageHeader {
+    public partial class MessageHeader {
         
         private string latitudeField;
         
@@ -116,7 +116,7 @@ namespace HrmisGatewayModel.Dto {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppDetail", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class LeaveAppDetail {
+    public partial class LeaveAppDetail {
         
         private string CityCdField;
         
@@ -698,7 +698,7 @@ namespace HrmisGatewayModel.Dto {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppDocDetail", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class LeaveAppDocDetail {
+    public partial class LeaveAppDocDetail {
         
         private string LvDocDescField;
         
@@ -771,7 +771,7 @@ namespace HrmisGatewayModel.Dto {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppReplacementDetail", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class LeaveAppReplacementDetail {
+    public partial class LeaveAppReplacementDetail {
         
         private string coidField;
         
@@ -837,7 +837,7 @@ namespace HrmisGatewayModel.Dto {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LeaveWorkflowDetail", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class LeaveWorkflowDetail {
+    public partial class LeaveWorkflowDetail {
         
         private string LvAppCoNameField;
         
@@ -1239,7 +1239,7 @@ namespace HrmisGatewayModel.Dto {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppDefaultVerDetail", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class LeaveAppDefaultVerDetail {
+    public partial class LeaveAppDefaultVerDetail {
         
         private string APTitleField;
         
@@ -1293,7 +1293,7 @@ namespace HrmisGatewayModel.Dto {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppDefaultAprDetail", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class LeaveAppDefaultAprDetail {
+    public partial class LeaveAppDefaultAprDetail {
         
         private string APTitleField;
         
@@ -1347,7 +1347,7 @@ namespace HrmisGatewayModel.Dto {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LeaveAppWorkDaysDetail", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class LeaveAppWorkDaysDetail {
+    public partial class LeaveAppWorkDaysDetail {
         
         private System.DateTime DAT_BASEDATEField;
         

@@ -19,7 +19,7 @@ namespace HrmisGatewayModel.Dto {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(LeaveRedundantRes))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(LeaveAppDefaultRes))]
     [System.Runtime.Serialization.DataContractAttribute(Name="MessageResBase", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class MessageResBase {
+    public partial class MessageResBase {
         
         private MessageHeader headerField;
         
@@ -61,7 +61,7 @@ namespace HrmisGatewayModel.Dto {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CO_AddressTetap", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class CO_AddressTetap {
+    public partial class CO_AddressTetap {
         
         private string strAddrIndField;
         
@@ -199,7 +199,7 @@ namespace HrmisGatewayModel.Dto {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="LeaveStatusDetail", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class LeaveStatusDetail {
+    public partial class LeaveStatusDetail {
         
         private string strLvAppDtField;
         
@@ -241,7 +241,7 @@ namespace HrmisGatewayModel.Dto {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="LeaveSuppDocDetail", Namespace="http://schemas.datacontract.org/2004/07/HrmisGatewayModel.Dto")]
-    public class LeaveSuppDocDetail {
+    public partial class LeaveSuppDocDetail {
         
         private string attachDescField;
         
