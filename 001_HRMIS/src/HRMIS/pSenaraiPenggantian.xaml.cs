@@ -97,6 +97,7 @@ namespace HRMIS
 									{
 
 
+										toBeApprove.Clear();
 										lvDetails.ItemsSource = e2.Result.detail;
 
 									}
@@ -111,6 +112,7 @@ namespace HRMIS
 
 									UserDialogs.Instance.HideLoading();
 
+									toBeApprove.Clear();
 									lvDetails.ItemsSource = e2.Result.detail;
 
 									await DisplayAlert("HRMIS Mobile", "Tiada rekod.", "Ok");
