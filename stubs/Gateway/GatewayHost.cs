@@ -51,11 +51,11 @@ namespace Gateway
 
         /// <summary>
         /// Starts the gateway on https://localhost:port (port 0: a free one) with fresh state seeded from
-        /// seedPath (or the seed.json built into the assembly). The self-signed certificate is made on the
+        /// the seed.json built into the assembly. The self-signed certificate is made on the
         /// first start in a process and reused after, so a client that already trusts it keeps doing so;
         /// each start writes it to certDir/gateway.pem.
         /// </summary>
-        public static async Task<GatewayHost> StartAsync(int port, string certDir, string seedPath = null)
+        public static async Task<GatewayHost> StartAsync(int port, string certDir)
         {
             certDir = Path.GetFullPath(certDir);
             lock (certGate)
@@ -71,7 +71,7 @@ namespace Gateway
                 port = ((IPEndPoint)probe.LocalEndpoint).Port;
                 probe.Stop();
             }
-            var state = new GatewayState(LoadSeed(seedPath));
+            var state = new GatewayState(LoadSeed());
 
             var builder = WebApplication.CreateEmptyBuilder(new WebApplicationOptions());
             builder.WebHost.UseKestrelCore().UseKestrelHttpsConfiguration();
@@ -87,19 +87,15 @@ namespace Gateway
             return new GatewayHost(app, "https://localhost:" + port + "/LeaveAppService.svc/soap", certDir, state);
         }
 
-        public Task StopAsync() => app.StopAsync();
-
         public async ValueTask DisposeAsync()
         {
             await app.StopAsync();
             await app.DisposeAsync();
         }
 
-        static Seed LoadSeed(string seedPath)
+        static Seed LoadSeed()
         {
-            using var stream = seedPath != null
-                ? File.OpenRead(seedPath)
-                : typeof(GatewayHost).Assembly.GetManifestResourceStream("seed.json");
+            using var stream = typeof(GatewayHost).Assembly.GetManifestResourceStream("seed.json");
             return JsonSerializer.Deserialize<Seed>(stream, new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
         }
 
