@@ -158,7 +158,7 @@ public class ApplyTests
     }
 
     [Fact]
-    public async Task Cuti_sakit_luar_shows_its_balance_and_sends_the_resized_photo()
+    public async Task Cuti_sakit_luar_shows_its_balance_sends_the_resized_photo_and_the_next_form_asks_for_its_own()
     {
         await using var s = await Session.Start();
         var form = Open<pAddCutiSakit>(s, "aminah", "aminah123", "lblCutiSakit");
@@ -178,6 +178,34 @@ public class ApplyTests
         using var codec = Document(s, app);
         Assert.Equal(SKEncodedImageFormat.Jpeg, codec.EncodedFormat);
         Assert.Equal(650, codec.Info.Width);
+
+        s.Phone.Tap("lblCutiSakit");
+        form = s.Phone.WaitPage<pAddCutiSakit>();
+        s.Phone.Date("dpDateFrom", "20/09/2027");
+        s.Phone.WaitDialog("Pastikan Tarikh Hingga");
+        s.Phone.Ok();
+        SetDate(s, form, "dpDateTo", "21/09/2027");
+        SubmitRefused(s, "Pastikan Muat Naik Dokumen Sokongan.");
+    }
+
+    [Fact]
+    public async Task Cuti_sakit_Kerajaan_after_Sakit_Luar_goes_out_as_Sakit_Dalam()
+    {
+        await using var s = await Session.Start();
+        var form = Open<pAddCutiSakit>(s, "aminah", "aminah123", "lblCutiSakit");
+        s.Phone.Pick("pkrJenisPermohonan", 0);
+        Assert.True(s.Phone.WaitFor(() => form.FindByName<Picker>("pkrJenisPesakit").IsVisible));
+        s.Phone.Pick("pkrJenisPesakit", 1);
+        Assert.True(s.Phone.WaitFor(() => form.FindByName<Label>("lblJumlahKelayakan").Text == "10 Hari" && !s.Phone.Loading));
+        s.Phone.Pick("pkrJenisPermohonan", 1);
+        Assert.True(s.Phone.WaitFor(() => !form.FindByName<Picker>("pkrJenisPesakit").IsVisible));
+        SetDate(s, form, "dpDateTo", "14/09/2027");
+        SetDate(s, form, "dpDateFrom", "13/09/2027");
+        TakePhoto(s, form);
+        SubmitSucceeds(s);
+
+        var app = Held(s, 1001, "L0201");
+        Assert.Equal(("1", "0", false), (app.LvPatAppType, app.LvPatientType, app.LvMedOffInd));
     }
 
     [Fact]
@@ -197,6 +225,26 @@ public class ApplyTests
         Assert.Equal(2, app.LvAppDayTaken);
         Assert.Equal(("1005", "1003", "1004"), (app.LvReplcmtOffID, app.LvVerifierCOID, app.LvEndorserCOID));
         Assert.Equal("1", app.countAttached);
+    }
+
+    [Fact]
+    public async Task Pergerakan_after_a_cuti_sakit_with_a_photo_sends_no_document()
+    {
+        await using var s = await Session.Start();
+        var form = Open<pAddCutiSakit>(s, "aminah", "aminah123", "lblCutiSakit");
+        SetDate(s, form, "dpDateTo", "14/09/2027");
+        SetDate(s, form, "dpDateFrom", "13/09/2027");
+        TakePhoto(s, form);
+        SubmitSucceeds(s);
+        s.Phone.Tap("lblPergerakan");
+        var move = s.Phone.WaitPage<pAddPergerakan>();
+        Assert.True(s.Phone.WaitFor(() => move.FindByName<Label>("txtPengganticoid").Text == "1002"));
+        s.Phone.Date("dpDateMoveFrom", "27/09/2027");
+        s.Phone.Date("dpDateMoveTo", "27/09/2027");
+        s.Phone.Type("txtTujuan", "Mesyuarat di Putrajaya");
+        SubmitSucceeds(s);
+
+        Assert.Equal("0", Held(s, 1001, "PERGERAKAN").countAttached);
     }
 
     [Fact]
@@ -240,8 +288,6 @@ public class ApplyTests
     public async Task Cuti_sakit_refuses_reversed_dates_and_a_missing_photo()
     {
         await using var s = await Session.Start();
-        // As on a fresh start of the app: no photo taken yet (the value is kept in App between forms).
-        App.App_FullImagePath = "";
         Open<pAddCutiSakit>(s, "aminah", "aminah123", "lblCutiSakit");
         s.Phone.Date("dpDateFrom", "13/09/2027");
         s.Phone.WaitDialog("Pastikan Tarikh Hingga");

@@ -314,7 +314,7 @@ namespace HRMIS
         /// <summary>
         /// The fields from here to App_FullImagePath hold the leave application in progress. They
         /// keep their last values until overwritten, so a new application starts with whatever the
-        /// previous one left behind.
+        /// previous one left behind, except the photo, which each form with an attachment clears.
         /// </summary>
         public static string App_leaveAppNo
         {

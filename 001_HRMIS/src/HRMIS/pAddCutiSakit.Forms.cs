@@ -174,6 +174,7 @@ namespace HRMIS
             // is submitted. App holds them as statics shared across pages.
             App.App_strcitycd = null;
             App.App_citycd = null;
+            App.App_FullImagePath = null;
 
             pkrJenisPermohonan.SelectedIndex = 0; //swasta //default
             pkrGiliran.SelectedIndex = 0;
@@ -346,7 +347,7 @@ namespace HRMIS
                 setappme.data.lvTelNo = txtnotelefon.Text;
 
                 List<LeaveAppDocDetail> lst_doc = new List<LeaveAppDocDetail>();
-                // Exactly one document is sent: the last photo taken.
+                // Exactly one document is sent: the last photo taken on this form.
                 lst_doc.Insert(0, new LeaveAppDocDetail(this.docFileDesc, this.docFileExt, this.docFileOriName, App.App_FullImagePath));
                 setappme.data.docs = lst_doc.ToArray();
 
@@ -389,7 +390,7 @@ namespace HRMIS
             await Task.Delay(500);
             // Under Swasta, the patient type row is shown and its selection is cleared so that a
             // choice has to be made again. Kerajaan hides the row and restores the default
-            // balances.
+            // balances and patient type.
             if (this.pkrJenisPermohonan.SelectedItem.ToString() == "Swasta")
             {
                 this.pkrJenisPesakit.SelectedIndex = -1;
@@ -405,6 +406,7 @@ namespace HRMIS
                 this.lblJenisPesakit.IsVisible = false;
                 this.pkrJenisPesakit.IsVisible = false;
 
+                App.App_pesakitflag = "0";
                 lblJumlahKelayakan.Text = App.App_NoCutiSakitTotal + " Hari";
                 lblJumlahBaki.Text = App.App_NoCutiSakit + " Hari";
             }

@@ -44,6 +44,7 @@ namespace HRMIS
 		public pAddPergerakan ()
 		{
 			InitializeComponent ();
+			App.App_FullImagePath = null;
 
 			// Subscribed for this page instance; the text comes from App.App_AddPengganti, which
 			// the search page sets just before sending.
