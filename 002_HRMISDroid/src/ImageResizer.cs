@@ -52,6 +52,9 @@ namespace HRMIS.Droid
             {
                 // Output is always JPEG at quality 100, whatever the input format.
                 resizedImage.Compress(Bitmap.CompressFormat.Jpeg, 100, ms);
+                // Both bitmaps' native pixels are freed here, not left to the collector.
+                resizedImage.Recycle();
+                originalImage.Recycle();
                 return ms.ToArray();
             }
         }

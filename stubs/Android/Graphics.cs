@@ -41,6 +41,9 @@ namespace Android.Graphics
 
         public bool Compress(CompressFormat format, int quality, Stream stream) =>
             Pixels.Encode(stream, format.Format, quality);
+
+        // Frees the pixels; a recycled bitmap can't be used again.
+        public void Recycle() => Pixels.Dispose();
     }
 
     public static class BitmapFactory

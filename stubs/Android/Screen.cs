@@ -46,6 +46,15 @@ namespace StandIn
             Focus(picker, false);
         });
 
+        public void Time(string name, string time) => Invoke(() =>
+        {
+            var picker = Find<TimePicker>(name);
+            var value = TimeSpan.ParseExact(time, @"hh\:mm", CultureInfo.InvariantCulture);
+            Focus(picker, true);
+            picker.Time = value;
+            Focus(picker, false);
+        });
+
         public void Tap(string name) => Invoke(() =>
         {
             var view = Find<View>(name);
@@ -202,7 +211,7 @@ namespace StandIn
         // --- the console
 
         public static string Help =
-            "commands: screen | type NAME TEXT | pick NAME INDEX | date NAME dd/MM/yyyy | tap NAME | row NAME I [TEXT|switch]"
+            "commands: screen | type NAME TEXT | pick NAME INDEX | date NAME dd/MM/yyyy | time NAME HH:mm | tap NAME | row NAME I [TEXT|switch]"
             + " | ok | cancel | press TEXT | photo PATH | back | wait SECONDS | quit";
 
         // Starts the app and reads commands until `quit` or the end of input; the exit code is the app's.
@@ -251,6 +260,7 @@ namespace StandIn
                 case "type": Type(Arg(0), rest.Length > Arg(0).Length ? rest.Substring(Arg(0).Length + 1) : ""); break;
                 case "pick": Pick(Arg(0), int.Parse(Arg(1))); break;
                 case "date": Date(Arg(0), Arg(1)); break;
+                case "time": Time(Arg(0), Arg(1)); break;
                 case "tap": Tap(Arg(0)); break;
                 case "row": Row(Arg(0), int.Parse(Arg(1)), args.Length > 2 ? args[2] : null); break;
                 case "ok": Ok(); break;

@@ -381,7 +381,7 @@ namespace Gateway
             var a = new LeaveApp
             {
                 Seq = ++appSeq, Coid = p.Coid, Type = type, Applied = DateTime.Now, St = st, End = end,
-                Ret = d.LvAppRetDt == default ? end.AddDays(1) : d.LvAppRetDt.Date, Days = days, Data = d,
+                Ret = d.LvAppRetDt == default ? end.AddDays(1) : d.LvAppRetDt, Days = days, Data = d,
                 Repl = repl, Ver = ver, Appr = appr, Stage = repl != 0 ? Stage.Replacement : Stage.Verifier, TrxId = ++trxSeq,
             };
             a.No = (movement ? "PG" : "LA") + st.Year + a.Seq.ToString("D4");
@@ -418,7 +418,7 @@ namespace Gateway
             {
                 leaveAppNo = a.No, LvTypeCd = a.Type, LvAppTypeCd = d.LvAppTypeCd, leaveApplicationDate = a.Applied,
                 strleaveApplicationDate = Str(a.Applied), DAT_BASEDATE = a.Applied,
-                LvAppStDt = a.St, LvAppEndDt = a.End, LvAppRetDt = a.Ret,
+                LvAppStDt = d.LvAppStDt, LvAppEndDt = d.LvAppEndDt, LvAppRetDt = a.Ret,
                 strLvAppStDt = Str(a.St), strLvAppEndDt = Str(a.End), strLvAppRetDt = Str(a.Ret),
                 LvAppDayTaken = a.Days, LvAppReasonDesc = d.LvAppReasonDesc, LvAppAddr = d.LvAppAddr, lvPostcode = d.lvPostcode,
                 lvTelNo = d.lvTelNo, CountryCd = d.CountryCd, StateCd = d.StateCd, CityCd = d.CityCd, LvShiftInd = d.LvShiftInd,

@@ -35,8 +35,13 @@ public class ApplyTests
         Assert.True(s.Phone.WaitFor(() => form.FindByName<Label>("lblJumlahDiambil").Text != before && !s.Phone.Loading));
     }
 
+    // The form's states, defaults and the default state's cities have come.
+    static void Loaded(Session s, Page form) =>
+        Assert.True(s.Phone.WaitFor(() => form.FindByName<Picker>("pkrBandar").Items.Count > 0 && !s.Phone.Loading));
+
     static void PickState(Session s, Page form, int state)
     {
+        Loaded(s, form);
         s.Phone.Pick("pkrNegeri", state);
         Assert.True(s.Phone.WaitFor(() => form.FindByName<Picker>("pkrBandar").Items.Count > 0 && !s.Phone.Loading));
     }
@@ -215,7 +220,9 @@ public class ApplyTests
         var form = Open<pAddPergerakan>(s, "aminah", "aminah123", "lblPergerakan");
         Assert.True(s.Phone.WaitFor(() => form.FindByName<Label>("txtPengganticoid").Text == "1002"));
         s.Phone.Date("dpDateMoveFrom", "20/09/2027");
+        s.Phone.Time("tmTimeMoveFrom", "09:30");
         s.Phone.Date("dpDateMoveTo", "21/09/2027");
+        s.Phone.Time("tmTimeMoveTo", "16:45");
         Choose<pCarianPengganti>(s, "btnSemak", "700118", 0);
         s.Phone.Type("txtTujuan", "Mesyuarat di Putrajaya");
         TakePhoto(s, form);
@@ -225,6 +232,9 @@ public class ApplyTests
         Assert.Equal(2, app.LvAppDayTaken);
         Assert.Equal(("1005", "1003", "1004"), (app.LvReplcmtOffID, app.LvVerifierCOID, app.LvEndorserCOID));
         Assert.Equal("1", app.countAttached);
+        // the times chosen, and the return to work the next day at its default 08:00
+        Assert.Equal((new DateTime(2027, 9, 20, 9, 30, 0), new DateTime(2027, 9, 21, 16, 45, 0), new DateTime(2027, 9, 22, 8, 0, 0)),
+            (app.LvAppStDt, app.LvAppEndDt, app.LvAppRetDt));
     }
 
     [Fact]
@@ -358,5 +368,100 @@ public class ApplyTests
         Assert.NotNull(s.Phone.WaitDialog("Baki Cuti Sambilan anda bagi tahun " + year + " telah habis."));
         s.Phone.Ok();
         Assert.NotNull(s.Phone.WaitPage<PermohonanMenu>());
+    }
+
+    // From here on the gateway is gone: each call fails, is told, and leaves the page as it was.
+
+    [Fact]
+    public async Task Failed_eligibility_calls_are_told_and_the_menu_stays()
+    {
+        await using var s = await Session.Start();
+        s.Login("aminah", "aminah123");
+        s.Phone.Tap("lblPermohonan");
+        s.Phone.WaitPage<PermohonanMenu>();
+        await s.Gateway.DisposeAsync();
+        foreach (var label in new[] { "lblCutiRehat", "lblCutiSakit", "lblCutiSambilan" })
+        {
+            s.Phone.Tap(label);
+            s.FailedCallTold();
+            Assert.IsType<PermohonanMenu>(s.Phone.Top);
+        }
+    }
+
+    [Fact]
+    public async Task Failed_calls_of_the_cuti_rehat_form_and_its_search_pages_are_told()
+    {
+        await using var s = await Session.Start();
+        var form = Open<pAddCutiRehat>(s, "aminah", "aminah123", "lblCutiRehat");
+        Loaded(s, form);
+        await s.Gateway.DisposeAsync();
+        s.Phone.Date("dpDateTo", "03/09/2027");
+        s.FailedCallTold();
+        s.Phone.Pick("pkrNegeri", 0);
+        s.FailedCallTold();
+        foreach (var button in new[] { "btnSemak", "btnSemak2", "btnSemak3" })
+        {
+            s.Phone.Tap(button);
+            s.FailedCallTold();
+            s.Phone.Tap("btnCancel");
+            Assert.NotNull(s.Phone.WaitPage<pAddCutiRehat>());
+        }
+        s.Phone.Tap("btnSubmit");
+        s.FailedCallTold();
+        Assert.IsType<pAddCutiRehat>(s.Phone.Top);
+    }
+
+    [Fact]
+    public async Task Failed_calls_of_the_cuti_sambilan_form_are_told()
+    {
+        await using var s = await Session.Start();
+        var form = Open<pAddCutiSambilan>(s, "aminah", "aminah123", "lblCutiSambilan");
+        Loaded(s, form);
+        await s.Gateway.DisposeAsync();
+        s.Phone.Date("dpDateTo", "05/09/2027");
+        s.FailedCallTold();
+        s.Phone.Pick("pkrNegeri", 0);
+        s.FailedCallTold();
+        s.Phone.Tap("btnSubmit");
+        s.FailedCallTold();
+        Assert.IsType<pAddCutiSambilan>(s.Phone.Top);
+    }
+
+    [Fact]
+    public async Task Failed_calls_of_the_cuti_sakit_form_are_told()
+    {
+        await using var s = await Session.Start();
+        var form = Open<pAddCutiSakit>(s, "aminah", "aminah123", "lblCutiSakit");
+        Loaded(s, form);
+        TakePhoto(s, form);
+        await s.Gateway.DisposeAsync();
+        s.Phone.Date("dpDateTo", "14/09/2027");
+        s.FailedCallTold();
+        s.Phone.Pick("pkrJenisPermohonan", 0);
+        Assert.True(s.Phone.WaitFor(() => form.FindByName<Picker>("pkrJenisPesakit").IsVisible));
+        s.Phone.Pick("pkrJenisPesakit", 1);
+        s.FailedCallTold();
+        s.Phone.Pick("pkrNegeri", 0);
+        s.FailedCallTold();
+        s.Phone.Tap("btnSubmit");
+        s.FailedCallTold();
+        Assert.IsType<pAddCutiSakit>(s.Phone.Top);
+    }
+
+    [Fact]
+    public async Task Failed_calls_of_the_pergerakan_form_are_told()
+    {
+        await using var s = await Session.Start();
+        var form = Open<pAddPergerakan>(s, "aminah", "aminah123", "lblPergerakan");
+        Assert.True(s.Phone.WaitFor(() => form.FindByName<Label>("txtPengganticoid").Text == "1002"));
+        await s.Gateway.DisposeAsync();
+        s.Phone.Type("txtTujuan", "Mesyuarat di Putrajaya");
+        s.Phone.Tap("btnSubmit");
+        s.FailedCallTold();
+        s.Phone.Tap("BackPermohonanMenu");
+        s.Phone.WaitPage<PermohonanMenu>();
+        s.Phone.Tap("lblPergerakan");
+        s.FailedCallTold();
+        Assert.IsType<pAddPergerakan>(s.Phone.Top);
     }
 }

@@ -275,4 +275,116 @@ public class ListTests
         Assert.True(s.Phone.WaitFor(() => page.FindByName<ListView>("lvDetails").ItemsSource != shown && !s.Phone.Loading));
         Act(s, "btnAgree", "Anda telah bersetuju menjadi pengganti bagi permohonan " + no + ".");
     }
+
+    [Fact]
+    public async Task A_refused_attachment_is_told_and_clears_the_loading()
+    {
+        await using var s = await Session.Start();
+        using var bitmap = new SKBitmap(650, 450);
+        var no = Apply(s, 28, 2, jpeg: bitmap.Encode(SKEncodedImageFormat.Jpeg, 90).ToArray());
+        s.Login("farid", "farid123");
+        s.Phone.Tap("lblPengganti");
+        Rows(s, 1);
+        s.Phone.Row("lvDetails", 0, "Lampiran");
+        s.Phone.WaitPage<pSenaraiLampiran>();
+        Rows(s, 1);
+        // meanwhile aminah names another replacement: farid may no longer see the document
+        Assert.Equal("1", s.Gateway.State.Invoke("ReplacementOfficerUpdate", new LeaveWorkflowReq
+        {
+            coid = 1001, data = new LeaveWorkflowDetail { LvTypeCd = "L0406", TrxListTargetCOID = 1005, TrxListUniqueAppId = no },
+        }).status);
+        s.Phone.Row("lvDetails", 0, "Buka");
+        Says(s, "Anda tidak dibenarkan melihat dokumen ini.");
+        Assert.True(s.Phone.WaitFor(() => !s.Phone.Loading));
+        Assert.IsType<pSenaraiLampiran>(s.Phone.Top);
+    }
+
+    // From here on the gateway is gone: each call fails, is told, and leaves the page as it was.
+
+    [Fact]
+    public async Task Failed_calls_of_the_status_list_and_the_three_waiting_lists_are_told()
+    {
+        await using var s = await Session.Start();
+        s.Login("aminah", "aminah123");
+        await s.Gateway.DisposeAsync();
+        foreach (var label in new[] { "lblSemakan", "lblPengganti", "lblSokong", "lblLulus" })
+        {
+            s.Phone.Tap(label);
+            s.FailedCallTold();
+            s.Phone.Tap("BackMainMenu");
+            s.Phone.WaitPage<MainMenu>();
+        }
+    }
+
+    [Fact]
+    public async Task Failed_replacement_action_and_attachment_list_are_told_and_the_badge_stays()
+    {
+        await using var s = await Session.Start();
+        Apply(s, 28, 2);
+        s.Login("farid", "farid123");
+        s.Phone.Tap("lblPengganti");
+        Rows(s, 1);
+        await s.Gateway.DisposeAsync();
+        s.Phone.Row("lvDetails", 0, "switch");
+        s.Phone.Tap("btnAgree");
+        s.FailedCallTold();
+        Assert.IsType<pSenaraiPenggantian>(s.Phone.Top);
+        Assert.Equal(1, App.App_Pengganti_Badge);
+        s.Phone.Row("lvDetails", 0, "Lampiran");
+        s.FailedCallTold();
+        s.Phone.Tap("btnCancel");
+        s.FailedCallTold(); // the replacement list loads again as it reappears
+    }
+
+    // The list of a role loads, then the gateway goes: the action chosen is told as failed, the page stays.
+    static async Task ActionFails<TList>(Session s, string user, string label, Func<int> badge) where TList : Page
+    {
+        s.Login(user, user + "123");
+        s.Phone.Tap(label);
+        Rows(s, 1);
+        await s.Gateway.DisposeAsync();
+        s.Phone.Row("lvDetails", 0, "switch");
+        s.Phone.Tap("btnAgree");
+        s.FailedCallTold();
+        Assert.IsType<TList>(s.Phone.Top);
+        Assert.Equal(1, badge());
+    }
+
+    [Fact]
+    public async Task Failed_support_action_is_told_and_the_badge_stays()
+    {
+        await using var s = await Session.Start();
+        Apply(s, 28, 2, replacement: "");
+        await ActionFails<pSenaraiSokongan>(s, "salmah", "lblSokong", () => App.App_Penyokong_Badge);
+    }
+
+    [Fact]
+    public async Task Failed_approval_action_is_told_and_the_badge_stays()
+    {
+        await using var s = await Session.Start();
+        Supported(s, Apply(s, 28, 2, replacement: ""));
+        await ActionFails<pSenaraiKelulusan>(s, "zainal", "lblLulus", () => App.App_Pelulus_Badge);
+    }
+
+    [Fact]
+    public async Task Failed_change_of_replacement_and_its_search_are_told()
+    {
+        await using var s = await Session.Start();
+        Apply(s, 28, 2);
+        s.Login("aminah", "aminah123");
+        StatusList(s);
+        s.Phone.Row("lvDetails", 0, "Tukar Pengganti");
+        s.Phone.WaitPage<pAddTukaranPengganti>();
+        s.Phone.Tap("btnSemak");
+        s.Phone.WaitPage<pCarianTukarPengganti>();
+        Rows(s, 5);
+        s.Phone.Row("lvDetails", 0, "Pilih");
+        s.Phone.WaitPage<pAddTukaranPengganti>();
+        await s.Gateway.DisposeAsync();
+        s.Phone.Tap("btnSubmit");
+        s.FailedCallTold();
+        Assert.IsType<pAddTukaranPengganti>(s.Phone.Top);
+        s.Phone.Tap("btnSemak");
+        s.FailedCallTold();
+    }
 }

@@ -4,6 +4,7 @@ using Gateway;
 using HRMIS;
 using HRMIS.Droid;
 using StandIn;
+using Xunit;
 
 // The program as the start command joins it: the gateway stand-in (fresh seeded state) and the app
 // started through MainActivity on the device stand-in, pointed at the gateway by HRMIS_GATEWAY_URL.
@@ -30,6 +31,15 @@ sealed class Session : IAsyncDisposable
         Phone.Type("txtpassword", password);
         Phone.Tap("btnLogin");
         return Phone.WaitPage<MainMenu>();
+    }
+
+    // A failed call as the pages tell it: the message on screen (answered), no loading left, nothing crashed.
+    public void FailedCallTold()
+    {
+        Assert.NotNull(Phone.WaitDialog("menghadapi masalah"));
+        Phone.Ok();
+        Assert.True(Phone.WaitFor(() => !Phone.Loading));
+        Assert.Empty(Phone.Crashes);
     }
 
     public async ValueTask DisposeAsync()

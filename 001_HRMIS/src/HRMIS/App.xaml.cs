@@ -484,6 +484,20 @@ namespace HRMIS
         }
 
         /// <summary>
+        /// For the pages' completion handlers: a call that failed (no reply, a fault, a time-out)
+        /// carries an Error and no Result. The loading mask is hidden and the user told, as Login
+        /// does; true means the handler stops there.
+        /// </summary>
+        public static bool CallFailed(Xamarin.Forms.Page page, Exception error)
+        {
+            if (error == null)
+                return false;
+            Acr.UserDialogs.UserDialogs.Instance.HideLoading();
+            page.DisplayAlert("HRMIS Mobile", "HRMIS Mobile service menghadapi masalah(1). Sila cuba semula. ", "OK");
+            return true;
+        }
+
+        /// <summary>
         /// Writes each byte as two lowercase hex digits, so output length is always twice the
         /// input: { 0x0A, 0xFF } gives "0aff", and an empty array gives "". A null array throws.
         /// </summary>

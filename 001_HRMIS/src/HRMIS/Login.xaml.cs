@@ -196,7 +196,7 @@ namespace HRMIS
                         }
                         catch (Exception ex2)
                         {
-                            // The loading mask shown earlier is not hidden on this path.
+                            UserDialogs.Instance.HideLoading();
                             DisplayAlert("HRMIS Mobile", "HRMIS Mobile service menghadapi masalah. Sila cuba semula. " + ex2.Message, "OK");
                         }
 

@@ -94,10 +94,9 @@ namespace HRMIS
             if (App.App_Photo != "") //display photo from base64 data
             {
                 byte[] img = Convert.FromBase64String(App.App_Photo);
-                MemoryStream ms = new MemoryStream(img, 0, img.Length);
-                // The lambda returns the same MemoryStream every time, so a second read of the
-                // source gets a stream already at its end.
-                imgprofile.Source = ImageSource.FromStream(() => ms);
+                // The lambda returns a new MemoryStream every time, so a second read of the
+                // source gets the whole photo again.
+                imgprofile.Source = ImageSource.FromStream(() => new MemoryStream(img, 0, img.Length));
                 
 
             }

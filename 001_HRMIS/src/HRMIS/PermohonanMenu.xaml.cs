@@ -80,8 +80,7 @@ namespace HRMIS
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    // e2.Error is not checked here. A failed call leaves e2.Result unusable, so
-                    // reading status would throw inside the main-thread action.
+                    if (App.CallFailed(this, e2.Error)) return;
                     if (e2.Result.status == "1")
                     {
 
@@ -123,6 +122,7 @@ namespace HRMIS
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    if (App.CallFailed(this, e2.Error)) return;
                     if (e2.Result.status == "1")
                     {
                         await Navigation.PushModalAsync(new pAddCutiSakit());
@@ -162,6 +162,7 @@ namespace HRMIS
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    if (App.CallFailed(this, e2.Error)) return;
                     if (e2.Result.status == "1")
                     {
                         await Navigation.PushModalAsync(new pAddCutiSambilan());

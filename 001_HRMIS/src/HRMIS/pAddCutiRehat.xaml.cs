@@ -188,6 +188,7 @@ namespace HRMIS
 									{
 										Device.BeginInvokeOnMainThread(async () =>
 										{
+											if (App.CallFailed(this, e.Error)) return;
 											UserDialogs.Instance.HideLoading();
 
 											if (e.Result.status == "1")
@@ -273,6 +274,7 @@ namespace HRMIS
 				{
 					Device.BeginInvokeOnMainThread(() =>
 					{
+						if (App.CallFailed(this, e.Error)) return;
 
 						if (e.Result.status == "1")
 						{
@@ -332,6 +334,7 @@ namespace HRMIS
 				{
 					Device.BeginInvokeOnMainThread(() =>
 					{
+						if (App.CallFailed(this, e.Error)) return;
 
 						if (e.Result.status == "1")
 						{
@@ -478,7 +481,9 @@ namespace HRMIS
 					{
 						Device.BeginInvokeOnMainThread(() =>
 						{
-							
+							if (App.CallFailed(this, f.Error)) return;
+							UserDialogs.Instance.HideLoading();
+
 							if (f.Result.status == "1")
 							{
 								for (int i = 0; i < f.Result.cityDetail.Length; i++)
@@ -501,7 +506,7 @@ namespace HRMIS
 											UserDialogs.Instance.HideLoading();
 
 										//check if firsttime load default, else init to default
-										if(firsttime)
+										if(firsttime && App.App_citycd != null)
 										{
 											//for leave default
 											//set from default value
@@ -528,6 +533,7 @@ namespace HRMIS
 				}
 				else
 				{
+					UserDialogs.Instance.HideLoading();
 					await DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok");
 				}
 
@@ -661,6 +667,7 @@ namespace HRMIS
 				{
 					Device.BeginInvokeOnMainThread(async () =>
 					{
+						if (App.CallFailed(this, e.Error)) return;
 
 						if (e.Result.status == "1")
 						{
@@ -712,6 +719,7 @@ namespace HRMIS
 			{
 				Device.BeginInvokeOnMainThread(async () =>
 				{
+					if (App.CallFailed(this, f.Error)) return;
 
 					UserDialogs.Instance.HideLoading();
 

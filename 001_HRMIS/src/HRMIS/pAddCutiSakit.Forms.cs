@@ -70,6 +70,7 @@ namespace HRMIS
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    if (App.CallFailed(this, e.Error)) return;
                     if (e.Result.status != "1")
                     {
                         return;
@@ -110,6 +111,7 @@ namespace HRMIS
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    if (App.CallFailed(this, e.Error)) return;
 
                     if (e.Result.status != "1")
                     {
@@ -358,6 +360,7 @@ namespace HRMIS
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
+                        if (App.CallFailed(this, e.Error)) return;
                         UserDialogs.Instance.HideLoading();
 
                         if (e.Result.status == "1")
@@ -459,6 +462,7 @@ namespace HRMIS
 
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    if (App.CallFailed(this, e.Error)) return;
                     if (e.Result.status == "1")
                     {
                         // chkRedundant shows its own loading dialog and hides it when its reply
@@ -550,7 +554,7 @@ namespace HRMIS
 
             if (CrossConnectivity.Current.IsConnected == false)
             {
-
+                UserDialogs.Instance.HideLoading();
                 await DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok");
                 return;
             }
@@ -572,10 +576,10 @@ namespace HRMIS
             sm.GetCityCompleted += (sender2, args) => {
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    if (App.CallFailed(this, args.Error)) return;
+                    UserDialogs.Instance.HideLoading();
                     if (args.Result.status == "1")
                     {
-                        // An empty cityDetail array never reaches the last-item branch, so the
-                        // loading dialog shown by this handler stays open.
                         for (int i = 0; i < args.Result.cityDetail.Length; i++)
                         {
                             if (i == 0)
@@ -597,12 +601,12 @@ namespace HRMIS
                             {
                                 UserDialogs.Instance.HideLoading();
 
-                                if (firsttime)
+                                if (firsttime && App.App_citycd != null)
                                 {
                                     // App_citycd is still the server's default city code here and
                                     // is parsed as a picker index, so that code must be a valid
-                                    // zero-based position in the city list just loaded. If it is
-                                    // null, int.Parse throws.
+                                    // zero-based position in the city list just loaded. Without
+                                    // defaults it is null and no city is preselected.
                                     pkrBandar.SelectedIndex = int.Parse(App.App_citycd);
                                     pkrBandar.SelectedItem = App.App_city;
                                     firsttime = false;
@@ -709,6 +713,7 @@ namespace HRMIS
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    if (App.CallFailed(this, e.Error)) return;
 
                     UserDialogs.Instance.HideLoading();
 

@@ -189,6 +189,7 @@ namespace HRMIS
                         {
                             Device.BeginInvokeOnMainThread(async () =>
                             {
+                                if (App.CallFailed(this, e.Error)) return;
                                 //RefreshUI
                                 UserDialogs.Instance.HideLoading();
                                 if (e.Result.status == "1")
@@ -275,6 +276,8 @@ namespace HRMIS
 
                     Device.BeginInvokeOnMainThread(() =>
                     {
+                        if (App.CallFailed(this, f.Error)) return;
+                        UserDialogs.Instance.HideLoading();
                         if (f.Result.status == "1")//Ok
                         {
                             //ADD TO PICKER
@@ -295,10 +298,8 @@ namespace HRMIS
 
                                 if (i == f.Result.cityDetail.Length - 1)
                                 {//Last
-                                    // The loading dialog is hidden only after the last city is
-                                    // added, so an empty or failed reply leaves it showing.
                                     UserDialogs.Instance.HideLoading();
-                                    if (firsttime)
+                                    if (firsttime && App.App_citycd != null)
                                     {
                                         // Only the first city load after the defaults arrive
                                         // restores the saved city; the index comes from the
@@ -321,6 +322,7 @@ namespace HRMIS
                 service.GetCityAsync(_request);
                 return;
             }
+            UserDialogs.Instance.HideLoading();
             await DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok");
         }
 
@@ -416,6 +418,7 @@ namespace HRMIS
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
+                        if (App.CallFailed(this, f.Error)) return;
                         UserDialogs.Instance.HideLoading();
                         // A success status shows nothing, so the user hears only of an overlap or
                         // an error.
@@ -449,6 +452,7 @@ namespace HRMIS
 
                     Device.BeginInvokeOnMainThread(() =>
                     {
+                        if (App.CallFailed(this, e.Error)) return;
                         if (e.Result.status == "1")//Ok
                         {
                             //ADD TO PICKER
@@ -485,6 +489,7 @@ namespace HRMIS
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
+                        if (App.CallFailed(this, e.Error)) return;
                         if (e.Result.status == "1")//Ok
                         {
                             UserDialogs.Instance.HideLoading();

@@ -150,8 +150,7 @@ namespace HRMIS
 			};
 			btnSubmit.Clicked += async(sender, e) => {
 				DateTime dt = Convert.ToDateTime(DateTime.Today);
-				// Only the dates are compared; the time pickers never feed into this check or into
-				// the request.
+				// Only the dates are compared; the times chosen go into the request below.
 				if (dpDateMoveFrom.Date > dpDateMoveTo.Date) {
 					DisplayAlert("HRMIS Mobile", "Pastikan Tarikh & Masa Hingga lebih besar dari Tarikh Dari.", "Ok");
 				}
@@ -166,13 +165,12 @@ namespace HRMIS
 								req.header.token = App.App_Token;
 								req.coid = App.App_COID;
 								req.data = new HrmisGatewayModel.Dto.LeaveAppDetail();
-								req.data.LvAppEndDt = dpDateMoveTo.Date ;
+								req.data.LvAppEndDt = dpDateMoveTo.Date + tmTimeMoveTo.Time;
 								req.data.LvAppReasonDesc = txtTujuan.Text;
-								// The return-to-work date is always the day after the end date at
-								// midnight, e.g. an end date of the 3rd gives a return date of the
-								// 4th.
-								req.data.LvAppRetDt = dpDateMoveTo.Date.Date.AddDays(1) ;
-								req.data.LvAppStDt = dpDateMoveFrom.Date;
+								// The return to work is the day after the end date at the time
+								// chosen, e.g. an end date of the 3rd gives the 4th at 08:00.
+								req.data.LvAppRetDt = dpDateMoveTo.Date.Date.AddDays(1) + tmTimeBackWork.Time;
+								req.data.LvAppStDt = dpDateMoveFrom.Date + tmTimeMoveFrom.Time;
 								req.data.LvAppTypeCd = "01";
 								req.data.LvReplcmtOffID = txtPengganticoid.Text;
 								req.data.LvTypeCd = "PERGERAKAN";
@@ -194,6 +192,7 @@ namespace HRMIS
 								// handler, on the main thread, for both status outcomes.
 								client.SetLeaveAppMovementCompleted += (object sender2, SetLeaveAppMovementCompletedEventArgs g) => {
 									Device.BeginInvokeOnMainThread(async () => {
+										if (App.CallFailed(this, g.Error)) return;
 										if (g.Result.status == "1") {
 											UserDialogs.Instance.HideLoading();
 											// With a null accept button the alert can only return
@@ -239,6 +238,7 @@ namespace HRMIS
 				LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
 				client.DefaultValueCompleted += (object sender, DefaultValueCompletedEventArgs e) => {
 					Device.BeginInvokeOnMainThread(() => {
+						if (App.CallFailed(this, e.Error)) return;
 						if (e.Result.status == "1") {
 							UserDialogs.Instance.HideLoading();
 							txtPenggantiname.Text = e.Result.strPrevRepICNo.Trim() + " " + e.Result.strPrevRepName.Trim();

@@ -117,6 +117,7 @@ namespace HRMIS
 								{
 									Device.BeginInvokeOnMainThread(async () =>
 									{
+										if (App.CallFailed(this, e.Error)) return;
 										UserDialogs.Instance.HideLoading();
 										if (e.Result.status == "1")
 										{

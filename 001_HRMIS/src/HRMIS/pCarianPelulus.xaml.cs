@@ -70,7 +70,8 @@ namespace HRMIS
 								// are only touched inside this main-thread block.
 								Device.BeginInvokeOnMainThread(() =>
 								{
-									if (e.Result.detail.Length > 0)
+									if (App.CallFailed(this, e.Error)) return;
+									if (e.Result.detail?.Length > 0)
 									{
 										if (e.Result.status == "1")
 										{
@@ -107,7 +108,8 @@ namespace HRMIS
 							{
 								Device.BeginInvokeOnMainThread(() =>
 								{
-									if (e.Result.detail.Length > 0)
+									if (App.CallFailed(this, e.Error)) return;
+									if (e.Result.detail?.Length > 0)
 									{
 										if (e.Result.status == "1")
 										{
@@ -135,7 +137,7 @@ namespace HRMIS
 					}
 					else
 					{
-						DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok");
+						Device.BeginInvokeOnMainThread(() => DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok"));
 					}
 				});
 				return false;

@@ -53,9 +53,10 @@ namespace HRMIS
 						if (strSearch == "") {
 							client.GetLeaveAppReplacementCompleted += (object sender, GetLeaveAppReplacementCompletedEventArgs e) => {
 								Device.BeginInvokeOnMainThread(async () => {
+									if (App.CallFailed(this, e.Error)) return;
 									// Both the empty and non-empty branches hide the loading
 									// overlay, so every reply clears it.
-									if (e.Result.detail.Length > 0)
+									if (e.Result.detail?.Length > 0)
 									{
 										if (e.Result.status == "1")
 										{
@@ -85,7 +86,8 @@ namespace HRMIS
 							req.data.personnelNo = strSearch;
 							client.GetCO_ByNoPersonnelCompleted += (object sender, GetCO_ByNoPersonnelCompletedEventArgs e) => {
 								Device.BeginInvokeOnMainThread(async () => {
-									if (e.Result.detail.Length > 0)
+									if (App.CallFailed(this, e.Error)) return;
+									if (e.Result.detail?.Length > 0)
 									{
 										if (e.Result.status == "1")
 										{
@@ -110,7 +112,7 @@ namespace HRMIS
 						}
 					}
 					else {
-						DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok");
+						Device.BeginInvokeOnMainThread(() => DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok"));
 					}
 				});
 

@@ -72,9 +72,10 @@ namespace HRMIS
 								// dialog updates are marshalled back to it.
 								Device.BeginInvokeOnMainThread(() =>
 								{
+									if (App.CallFailed(this, e.Error)) return;
 									// A non-empty detail array with a status other than "1" is
 									// shown as the server's message rather than as rows.
-									if (e.Result.detail.Length > 0)
+									if (e.Result.detail?.Length > 0)
 									{
 										if (e.Result.status == "1")
 										{
@@ -111,7 +112,8 @@ namespace HRMIS
 							{
 								Device.BeginInvokeOnMainThread(() =>
 								{
-									if (e.Result.detail.Length > 0)
+									if (App.CallFailed(this, e.Error)) return;
+									if (e.Result.detail?.Length > 0)
 									{
 										if (e.Result.status == "1")
 										{
@@ -139,7 +141,7 @@ namespace HRMIS
 					}
 					else
 					{
-						DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok");
+						Device.BeginInvokeOnMainThread(() => DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok"));
 					}
 				});
 				return false;

@@ -82,9 +82,10 @@ namespace HRMIS
                             {
                                 Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
                                 {
-                                    // As on the support list, a null detail array throws here
-                                    // before status is checked.
-                                    if (e.Result.detail.Length != 0)
+                                    if (App.CallFailed(this, e.Error)) return;
+                                    // As on the support list, a null detail array goes on to
+                                    // the status check.
+                                    if (e.Result.detail?.Length != 0)
                                     {
                                         if (e.Result.status == "1")
                                         {
@@ -116,8 +117,9 @@ namespace HRMIS
                             {
                             Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
                             {
+                                if (App.CallFailed(this, e.Error)) return;
 
-                                if (e.Result.detail.Length != 0)
+                                if (e.Result.detail?.Length != 0)
                                 {
                                     if (e.Result.status == "1")
                                     {
@@ -149,9 +151,8 @@ namespace HRMIS
                     }
                     else
                     {
-                        // Called from the worker thread without switching to the main thread
-                        // first.
-                        this.DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok");
+                        // On the worker thread: the alert is shown from the main thread.
+                        Xamarin.Forms.Device.BeginInvokeOnMainThread(() => this.DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok"));
                     }
                 });
                 return false;

@@ -22,9 +22,8 @@ namespace HRMIS
 
             // Throws if App_Attachment is null or not valid Base64.
             byte[] imageAsBytes = Convert.FromBase64String(App.App_Attachment);
-            System.IO.MemoryStream ms = new System.IO.MemoryStream(imageAsBytes, 0, imageAsBytes.Length);
-            // The factory returns the same MemoryStream on every call.
-            imgAttachment.Source = ImageSource.FromStream(() => { return ms; });
+            // The factory returns a new MemoryStream on every call, as the loader disposes each.
+            imgAttachment.Source = ImageSource.FromStream(() => { return new System.IO.MemoryStream(imageAsBytes, 0, imageAsBytes.Length); });
 
         }
 

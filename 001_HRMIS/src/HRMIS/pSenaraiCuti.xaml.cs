@@ -149,12 +149,13 @@ namespace HRMIS
 					// run there.
 					Xamarin.Forms.Device.BeginInvokeOnMainThread(async() =>
 					{
+						if (App.CallFailed(this, e2.Error)) return;
 						UserDialogs.Instance.HideLoading();
 
 						// An empty result clears the list and reports no records whatever the
 						// status. A non-empty result with a status other than "1" keeps the
 						// previous items and shows the service message.
-						if (e2.Result.detail.Length != 0)
+						if (e2.Result.detail?.Length != 0)
 						{
 							if (e2.Result.status == "1")
 							{

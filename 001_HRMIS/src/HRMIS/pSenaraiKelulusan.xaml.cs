@@ -86,12 +86,13 @@ namespace HRMIS
 								{
 									Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
 									{
+										if (App.CallFailed(this, e2.Error)) return;
 										UserDialogs.Instance.HideLoading();
 
 										// An empty result clears the list and shows "no records"
 										// regardless of status. Otherwise a status other than "1"
 										// keeps the previous items.
-										if (e2.Result.detail.Length != 0)
+										if (e2.Result.detail?.Length != 0)
 										{
 											if (e2.Result.status == "1")
 											{
@@ -236,6 +237,7 @@ namespace HRMIS
 					{
 						Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
 						{
+							if (App.CallFailed(this, e.Error)) return;
 							UserDialogs.Instance.HideLoading();
 
 							if (e.Result.status == "1")

@@ -49,7 +49,8 @@ namespace HRMIS
 								// can come from another thread.
 								Device.BeginInvokeOnMainThread(() =>
 								{
-									if (e.Result.detail.Length > 0)
+									if (App.CallFailed(this, e.Error)) return;
+									if (e.Result.detail?.Length > 0)
 									{
 										if (e.Result.status == "1")
 										{
@@ -76,7 +77,7 @@ namespace HRMIS
 						}
 						else
 						{
-							DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok");
+							Device.BeginInvokeOnMainThread(() => DisplayAlert("HRMIS Mobile", "Sambungan internet tidak boleh dicapai.", "Ok"));
 						}
 					});
 					return false;
@@ -124,8 +125,7 @@ namespace HRMIS
 					{
 						Device.BeginInvokeOnMainThread(() =>
 						{
-							// On any status other than "1" the handler neither hides the loading
-							// overlay nor shows a message.
+							if (App.CallFailed(this, e2.Error)) return;
 							if (e2.Result.status == "1")
 							{
 								UserDialogs.Instance.HideLoading();
@@ -135,6 +135,11 @@ namespace HRMIS
 								App.App_Attachment = e2.Result.attachPhoto.ToString();
 
 								Navigation.PushModalAsync(new pPaparLampiran());
+							}
+							else
+							{
+								UserDialogs.Instance.HideLoading();
+								DisplayAlert("HRMIS Mobile", e2.Result.statusMessage, "Ok");
 							}
 						});
 					};

@@ -84,10 +84,11 @@ namespace HRMIS
 							{
 							Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
 							{
+								if (App.CallFailed(this, e2.Error)) return;
 								// HideLoading runs in both branches. An empty result clears the
 								// list and shows "no records" whatever the status, while a non-"1"
 								// status with items keeps the previous list.
-								if (e2.Result.detail.Length != 0)
+								if (e2.Result.detail?.Length != 0)
 								{
 
 
@@ -233,6 +234,7 @@ namespace HRMIS
 					{
 						Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
 						{
+							if (App.CallFailed(this, e.Error)) return;
 							UserDialogs.Instance.HideLoading();
 
 							if (e.Result.status == "1")

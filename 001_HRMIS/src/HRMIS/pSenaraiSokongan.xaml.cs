@@ -93,12 +93,12 @@ namespace HRMIS
                                 {
                                     Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
                                     {
+                                        if (App.CallFailed(this, e.Error)) return;
                                         UserDialogs.Instance.HideLoading();
 
-                                        // Reads detail.Length before status, so a reply whose
-                                        // detail is null throws here instead of showing
-                                        // statusMessage.
-                                        if (e.Result.detail.Length != 0)
+                                        // A reply whose detail is null goes on to the status
+                                        // check, so its statusMessage is shown.
+                                        if (e.Result.detail?.Length != 0)
                                         {
                                             if (e.Result.status == "1")
                                             {
@@ -236,6 +236,7 @@ namespace HRMIS
 
                         Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
                         {
+                            if (App.CallFailed(this, e.Error)) return;
                             UserDialogs.Instance.HideLoading();
 
                             if (e.Result.status == "1")

@@ -996,7 +996,7 @@ namespace HrmisGatewayModel.Dto {
         
         private string submissionRemarksField;
         
-        private decimal modifyDateField;
+        private System.DateTime modifyDateField;
         
         /// <remarks/>
         public int NCData {
@@ -1070,7 +1070,7 @@ namespace HrmisGatewayModel.Dto {
         }
         
         /// <remarks/>
-        public decimal modifyDate {
+        public System.DateTime modifyDate {
             get {
                 return this.modifyDateField;
             }
