@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 PORT="${GATEWAY_PORT:-5443}"
-dotnet build 002_HRMISDroid/src/HRMIS.Droid.csproj -nologo -v q >&2
+dotnet build HRMIS.Droid/src/HRMIS.Droid.csproj -nologo -v q >&2
 dotnet build stubs/Gateway/Gateway.csproj -nologo -v q >&2
 mkdir -p .certs
 dotnet stubs/Gateway/bin/Debug/net10.0/Gateway.dll --port "$PORT" --cert-dir .certs > .certs/gateway.log 2>&1 &
@@ -15,4 +15,4 @@ until grep -q "gateway stand-in" .certs/gateway.log; do
   sleep 0.5
 done
 SSL_CERT_DIR="$PWD/.certs:/etc/ssl/certs" HRMIS_GATEWAY_URL="https://localhost:$PORT/LeaveAppService.svc/soap" \
-  dotnet 002_HRMISDroid/src/bin/Debug/net10.0/HRMIS.Droid.dll
+  dotnet HRMIS.Droid/src/bin/Debug/net10.0/HRMIS.Droid.dll
