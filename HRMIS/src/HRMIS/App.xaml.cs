@@ -472,7 +472,7 @@ namespace HRMIS
             // the one from GetEndpoint. MaxBufferSize and MaxReceivedMessageSize are both
             // int.MaxValue (2147483647); with buffered transfer WCF requires the two to be equal,
             // so change them together.
-            var binding = new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport) { Name = "basicHttpBinding", MaxBufferSize = int.MaxValue, MaxReceivedMessageSize = 2147483647};
+            var binding = new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport) { Name = "basicHttpBinding", MaxBufferSize = int.MaxValue, MaxReceivedMessageSize = int.MaxValue};
 
             // One five-minute span covers send, receive and open. Close keeps the binding default.
             var timeout = new System.TimeSpan(0, 5, 0);
