@@ -25,7 +25,7 @@ namespace HRMIS.Droid
 
             // UserDialogs needs the activity registered before any dialog is shown from shared
             // code.
-            UserDialogs.Init((Android.App.Activity)this);
+            UserDialogs.Init(this);
 
             base.OnCreate(bundle);
 

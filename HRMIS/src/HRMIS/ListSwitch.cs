@@ -14,7 +14,7 @@ namespace HRMIS
         /// </summary>
         public static readonly BindableProperty ConfigurationItemProperty =
                 BindableProperty.Create(nameof(ConfigurationItem), typeof(object),
-                            typeof(ListSwitch), (object)null,
+                            typeof(ListSwitch), null,
                             defaultBindingMode: BindingMode.OneWay);
         public object ConfigurationItem
         {

@@ -705,7 +705,7 @@ namespace HRMIS
             cr.header.requestId = DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
             cr.header.token = App.App_Token;
             cr.coid = App.App_COID;
-            cr.stDate = (DateTime)dpDateFrom.Date;
+            cr.stDate = dpDateFrom.Date;
             cr.endDate = dpDateTo.Date;
 
             LeaveAppServiceClient sm = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());

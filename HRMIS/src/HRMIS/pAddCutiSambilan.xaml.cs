@@ -500,7 +500,7 @@ namespace HRMIS
                             // Calls the state handler by hand so the city list loads for the
                             // default state; the sender and event args are unused by that handler,
                             // which reads the picker directly.
-                            pkrNegeri_Unfocused((Object)pkrNegeri.SelectedIndex, null);
+                            pkrNegeri_Unfocused(pkrNegeri.SelectedIndex, null);
                             // Set after the city request is started; the city reply arrives later
                             // on the main thread, so by the time it reads App_citycd and App_city
                             // both hold the defaults.
