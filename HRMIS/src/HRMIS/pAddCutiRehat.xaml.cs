@@ -180,11 +180,8 @@ namespace HRMIS
 									reqnya.data.lvTelNo = txtnotelefon.Text;
 									reqnya.setLeaveAppType = SetLeaveAppType.LeaveApplication;
 									//send
-									var basicHttpBinding = App.CreateBinding();
-									var endpointAddress = App.GetEndpoint();
-
-									LeaveAppServiceClient reqNotesClient = new LeaveAppServiceClient(basicHttpBinding, endpointAddress);
-									reqNotesClient.SetLeaveAppCompleted += (sender, e) =>
+									LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+									client.SetLeaveAppCompleted += (sender, e) =>
 									{
 										Device.BeginInvokeOnMainThread(async () =>
 										{
@@ -208,7 +205,7 @@ namespace HRMIS
 											}
 										});
 									};
-									reqNotesClient.SetLeaveAppAsync(reqnya);
+									client.SetLeaveAppAsync(reqnya);
 								}
 								else
 								{
@@ -266,11 +263,8 @@ namespace HRMIS
 				reqnya.header.token = App.App_Token;
 
 				//send
-				var basicHttpBinding = App.CreateBinding();
-				var endpointAddress = App.GetEndpoint();
-
-				LeaveAppServiceClient reqNotesClient = new LeaveAppServiceClient(basicHttpBinding, endpointAddress);
-				reqNotesClient.GetStateCompleted += (sender, e) =>
+				LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+				client.GetStateCompleted += (sender, e) =>
 				{
 					Device.BeginInvokeOnMainThread(() =>
 					{
@@ -296,7 +290,7 @@ namespace HRMIS
 
 					});
 				};
-				reqNotesClient.GetStateAsync(reqnya);
+				client.GetStateAsync(reqnya);
 
 
 
@@ -326,11 +320,8 @@ namespace HRMIS
 				reqnya.coid = App.App_COID;
 
 				//send
-				var basicHttpBinding = App.CreateBinding();
-				var endpointAddress = App.GetEndpoint();
-
-				LeaveAppServiceClient reqNotesClient = new LeaveAppServiceClient(basicHttpBinding, endpointAddress);
-				reqNotesClient.DefaultValueCompleted += (sender, e) =>
+				LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+				client.DefaultValueCompleted += (sender, e) =>
 				{
 					Device.BeginInvokeOnMainThread(() =>
 					{
@@ -373,7 +364,7 @@ namespace HRMIS
 
 					});
 				};
-				reqNotesClient.DefaultValueAsync(reqnya);
+				client.DefaultValueAsync(reqnya);
 
 
 			}
@@ -473,11 +464,8 @@ namespace HRMIS
 					reqnya.dataState.StateCd = App.App_statecd;
 
 					//send
-					var basicHttpBinding = App.CreateBinding();
-					var endpointAddress = App.GetEndpoint();
-
-					LeaveAppServiceClient reqNotesClient = new LeaveAppServiceClient(basicHttpBinding, endpointAddress);
-					reqNotesClient.GetCityCompleted += (sender2, f) =>
+					LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+					client.GetCityCompleted += (sender2, f) =>
 					{
 						Device.BeginInvokeOnMainThread(() =>
 						{
@@ -527,7 +515,7 @@ namespace HRMIS
 
 						});
 					};
-					reqNotesClient.GetCityAsync(reqnya);
+					client.GetCityAsync(reqnya);
 
 
 				}
@@ -659,11 +647,8 @@ namespace HRMIS
 				reqnya.data.LvAppEndDt = dpDateTo.Date;
 
 				//send
-				var basicHttpBinding = App.CreateBinding();
-				var endpointAddress = App.GetEndpoint();
-
-				LeaveAppServiceClient reqNotesClient = new LeaveAppServiceClient(basicHttpBinding, endpointAddress);
-				reqNotesClient.GetNonWorkDaysCompleted += (sender, e) =>
+				LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+				client.GetNonWorkDaysCompleted += (sender, e) =>
 				{
 					Device.BeginInvokeOnMainThread(async () =>
 					{
@@ -686,7 +671,7 @@ namespace HRMIS
 
 					});
 				};
-				reqNotesClient.GetNonWorkDaysAsync(reqnya);
+				client.GetNonWorkDaysAsync(reqnya);
 
 
 			}
@@ -711,11 +696,8 @@ namespace HRMIS
 			reqnya.endDate = dpDateTo.Date;
 
 			//send
-			var basicHttpBinding = App.CreateBinding();
-			var endpointAddress = App.GetEndpoint();
-
-			LeaveAppServiceClient reqNotesClient = new LeaveAppServiceClient(basicHttpBinding, endpointAddress);
-			reqNotesClient.CheckRedundantLeavesCompleted += (sender, f) =>
+			LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+			client.CheckRedundantLeavesCompleted += (sender, f) =>
 			{
 				Device.BeginInvokeOnMainThread(async () =>
 				{
@@ -731,7 +713,7 @@ namespace HRMIS
 					}
 				});
 			};
-			reqNotesClient.CheckRedundantLeavesAsync(reqnya);
+			client.CheckRedundantLeavesAsync(reqnya);
 
 		}
 
