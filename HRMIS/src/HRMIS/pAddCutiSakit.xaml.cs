@@ -65,8 +65,8 @@ namespace HRMIS
             getstate.header.requestId = DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
             getstate.header.token = App.App_Token;
 
-            LeaveAppServiceClient gsc = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
-            gsc.GetStateCompleted += (sender, e) =>
+            LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+            client.GetStateCompleted += (sender, e) =>
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -89,7 +89,7 @@ namespace HRMIS
                 });
             };
 
-            gsc.GetStateAsync(getstate);
+            client.GetStateAsync(getstate);
         }
         private async void GetDefault()
         {
@@ -106,8 +106,8 @@ namespace HRMIS
             getdefault.header.token = App.App_Token;
             getdefault.coid = App.App_COID;
 
-            LeaveAppServiceClient gsc = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
-            gsc.DefaultValueCompleted += (sender, e) =>
+            LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+            client.DefaultValueCompleted += (sender, e) =>
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
@@ -146,7 +146,7 @@ namespace HRMIS
                 });
             };
 
-            gsc.DefaultValueAsync(getdefault);
+            client.DefaultValueAsync(getdefault);
         }
 
         private string photoPath = String.Empty;
@@ -318,45 +318,45 @@ namespace HRMIS
                     pesakitFlag = true;
                 }
 
-                LeaveAppReq setappme = new LeaveAppReq();
+                LeaveAppReq setleaveapp = new LeaveAppReq();
 
-                setappme.header = new MessageHeader();
-                setappme.header.requestId = DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
-                setappme.header.token = App.App_Token;
-                setappme.coid = App.App_COID;
-                setappme.data = new LeaveAppDetail();
-                setappme.data.LvAppAddr = txtAlamat.Text;
-                setappme.data.LvAppEndDt = dpDateTo.Date;
-                setappme.data.LvAppReasonDesc = txtTujuan.Text;
+                setleaveapp.header = new MessageHeader();
+                setleaveapp.header.requestId = DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
+                setleaveapp.header.token = App.App_Token;
+                setleaveapp.coid = App.App_COID;
+                setleaveapp.data = new LeaveAppDetail();
+                setleaveapp.data.LvAppAddr = txtAlamat.Text;
+                setleaveapp.data.LvAppEndDt = dpDateTo.Date;
+                setleaveapp.data.LvAppReasonDesc = txtTujuan.Text;
                 // The return date is set to the day after the last day of leave.
-                setappme.data.LvAppRetDt = dpDateTo.Date.AddDays(1);
-                setappme.data.LvAppStDt = dpDateFrom.Date;
-                setappme.data.LvAppTypeCd = "01";
-                setappme.data.LvTypeCd = "L0201";
+                setleaveapp.data.LvAppRetDt = dpDateTo.Date.AddDays(1);
+                setleaveapp.data.LvAppStDt = dpDateFrom.Date;
+                setleaveapp.data.LvAppTypeCd = "01";
+                setleaveapp.data.LvTypeCd = "L0201";
                 // The picker index is sent as is: 0 is Swasta and 1 is Kerajaan, following the
                 // order of the picker items in the XAML.
-                setappme.data.LvPatAppType = pkrJenisPermohonan.SelectedIndex.ToString();  //0-swasta,1-kerajaan
-                setappme.data.LvPatientType = App.App_pesakitflag; //0-dalam,1-luar
+                setleaveapp.data.LvPatAppType = pkrJenisPermohonan.SelectedIndex.ToString();  //0-swasta,1-kerajaan
+                setleaveapp.data.LvPatientType = App.App_pesakitflag; //0-dalam,1-luar
                 // The medical-officer flag is true only for Sakit Luar, when App_pesakitflag is
                 // "1".
-                setappme.data.LvMedOffInd = pesakitFlag;
-                setappme.data.LvShiftInd = shiftflag;
-                setappme.data.CountryCd = "MYS";
-                setappme.data.StateCd = App.App_statecd;
-                setappme.data.CityCd = App.App_citycd;
+                setleaveapp.data.LvMedOffInd = pesakitFlag;
+                setleaveapp.data.LvShiftInd = shiftflag;
+                setleaveapp.data.CountryCd = "MYS";
+                setleaveapp.data.StateCd = App.App_statecd;
+                setleaveapp.data.CityCd = App.App_citycd;
 
-                setappme.data.lvPostcode = txtposkod.Text;
-                setappme.data.lvTelNo = txtnotelefon.Text;
+                setleaveapp.data.lvPostcode = txtposkod.Text;
+                setleaveapp.data.lvTelNo = txtnotelefon.Text;
 
                 List<LeaveAppDocDetail> lst_doc = new List<LeaveAppDocDetail>();
                 // Exactly one document is sent: the last photo taken on this form.
                 lst_doc.Insert(0, new LeaveAppDocDetail(this.docFileDesc, this.docFileExt, this.docFileOriName, App.App_FullImagePath));
-                setappme.data.docs = lst_doc.ToArray();
+                setleaveapp.data.docs = lst_doc.ToArray();
 
-                setappme.setLeaveAppType = SetLeaveAppType.LeaveApplication;
+                setleaveapp.setLeaveAppType = SetLeaveAppType.LeaveApplication;
 
-                LeaveAppServiceClient sm = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
-                sm.SetLeaveAppCompleted += (sender, e) =>
+                LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+                client.SetLeaveAppCompleted += (sender, e) =>
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -380,7 +380,7 @@ namespace HRMIS
                     });
                 };
 
-                sm.SetLeaveAppAsync(setappme);
+                client.SetLeaveAppAsync(setleaveapp);
 
             };
         }
@@ -447,17 +447,17 @@ namespace HRMIS
 
             UserDialogs.Instance.ShowLoading("Sila Tunggu", MaskType.Black);
 
-            LeaveBalanceReq donelvg = new LeaveBalanceReq();
+            LeaveBalanceReq getbakicutisakit = new LeaveBalanceReq();
 
-            donelvg.header = new MessageHeader();
-            donelvg.header.requestId = DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
-            donelvg.header.token = App.App_Token;
-            donelvg.coid = App.App_COID;
+            getbakicutisakit.header = new MessageHeader();
+            getbakicutisakit.header.requestId = DateTime.Now.ToString("yyyyMMdd_HHmmssfff");
+            getbakicutisakit.header.token = App.App_Token;
+            getbakicutisakit.coid = App.App_COID;
             // This is the current year as a four-digit number, for example 2024.
-            donelvg.year = int.Parse(DateTime.Now.ToString("yyyy"));
+            getbakicutisakit.year = int.Parse(DateTime.Now.ToString("yyyy"));
 
-            LeaveAppServiceClient sf = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
-            sf.GetBakiCutiSakitCompleted += (sender, e) =>
+            LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+            client.GetBakiCutiSakitCompleted += (sender, e) =>
             {
 
                 Device.BeginInvokeOnMainThread(async () =>
@@ -480,7 +480,7 @@ namespace HRMIS
                 });
             };
 
-            sf.GetBakiCutiSakitAsync(donelvg);
+            client.GetBakiCutiSakitAsync(getbakicutisakit);
         }
 
         private async void pkrNegeri_Unfocused(object sender, Xamarin.Forms.FocusEventArgs e)
@@ -572,8 +572,8 @@ namespace HRMIS
             getcity.dataState = new GlobalStateDetail();
             getcity.dataState.StateCd = App.App_statecd;
 
-            LeaveAppServiceClient sm = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
-            sm.GetCityCompleted += (sender2, args) => {
+            LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+            client.GetCityCompleted += (sender2, args) => {
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     if (App.CallFailed(this, args.Error)) return;
@@ -625,7 +625,7 @@ namespace HRMIS
                     }
                 });
             };
-            sm.GetCityAsync(getcity);
+            client.GetCityAsync(getcity);
         }
 
         private async void pkrBandar_Unfocused(object sender, Xamarin.Forms.FocusEventArgs e)
@@ -708,8 +708,8 @@ namespace HRMIS
             cr.stDate = dpDateFrom.Date;
             cr.endDate = dpDateTo.Date;
 
-            LeaveAppServiceClient sm = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
-            sm.CheckRedundantLeavesCompleted += (sender, e) =>
+            LeaveAppServiceClient client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+            client.CheckRedundantLeavesCompleted += (sender, e) =>
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
@@ -726,7 +726,7 @@ namespace HRMIS
                 });
             };
 
-            sm.CheckRedundantLeavesAsync(cr);
+            client.CheckRedundantLeavesAsync(cr);
 
         }
 
