@@ -245,15 +245,10 @@ namespace HRMIS
                         docFileExt = photoType;
 
 
-                        int width = (int)CrossDevice.Device.ScreenWidth;
-                        int height = (int)CrossDevice.Device.ScreenHeight;
-                        var stream = ReadFully(file.GetStream());
+                        var photoBytes = ReadFully(file.GetStream());
                         // Zero width and height are passed through to the platform resizer. The
                         // resized bytes, not the original file, are what get saved and uploaded.
-                        byte[] imageByteArray = DependencyService.Get<IimageResizer>().ResizeImage(stream, 0, 0);
-
-                        int defaultImageWidth = DependencyService.Get<IimageResizer>().ImageWidth();
-                        int defaultImageHeight = DependencyService.Get<IimageResizer>().ImageHeight();
+                        byte[] imageByteArray = DependencyService.Get<IimageResizer>().ResizeImage(photoBytes, 0, 0);
 
                         // A "c" is added before the extension so the resized copy is saved next to
                         // the original photo rather than over it. For example, 20240101120000.jpg
@@ -282,7 +277,6 @@ namespace HRMIS
 
             btnSubmit.Clicked += (sender2, args) =>
             {
-                DateTime dateToday = DateTime.Today;
                 // The same-day range is allowed, and it counts as one day.
                 if (dpDateFrom.Date > dpDateTo.Date)
                 {

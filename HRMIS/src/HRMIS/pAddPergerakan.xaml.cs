@@ -115,23 +115,17 @@ namespace HRMIS
 						docFileExt = photoType;
 
  
-						var screenWidth = CrossDevice.Device.ScreenWidth;
-						var screenHeight = CrossDevice.Device.ScreenHeight;
-
-
-						byte[] rawBuffer2 = ReadFully(file.GetStream());
-						byte[] rawBuffer = DependencyService.Get<IimageResizer>().ResizeImage(rawBuffer2, 0, 0);
-						var width = DependencyService.Get<IimageResizer>().ImageWidth();
-						var height = DependencyService.Get<IimageResizer>().ImageHeight();
+						byte[] photoBytes = ReadFully(file.GetStream());
+						byte[] imageByteArray = DependencyService.Get<IimageResizer>().ResizeImage(photoBytes, 0, 0);
  
 						// The resized copy is saved beside the photo with "c" before ".jpg", and
 						// only the resized bytes are sent.
 						photoPath = file.Path.Replace(".jpg", "c.jpg");
-						DependencyService.Get<IimageResizer>().saveImage(photoPath, rawBuffer);
+						DependencyService.Get<IimageResizer>().saveImage(photoPath, imageByteArray);
 						// The page and the submit handler read the attachment from this App-wide
 						// value, not from the saved file; once set, it is attached to every later
 						// submit until replaced.
-						App.App_FullImagePath = App.ByteArrayToString(rawBuffer);
+						App.App_FullImagePath = App.ByteArrayToString(imageByteArray);
  
 					}
 					else if (status != PermissionStatus.Unknown)
@@ -149,7 +143,6 @@ namespace HRMIS
 				Navigation.PushModalAsync (new pCarianPengganti ());
 			};
 			btnSubmit.Clicked += async(sender, e) => {
-				DateTime dt = Convert.ToDateTime(DateTime.Today);
 				// Only the dates are compared; the times chosen go into the request below.
 				if (dpDateMoveFrom.Date > dpDateMoveTo.Date) {
 					DisplayAlert("HRMIS Mobile", "Pastikan Tarikh & Masa Hingga lebih besar dari Tarikh Dari.", "Ok");
