@@ -170,10 +170,10 @@ namespace HRMIS
 		/// </summary>
 		void Handle_Toggled(object sender, ToggledEventArgs e)
 		{
-			var viewCell = (ListSwitch)sender;
-			var value = (LeaveWorkflowDetail)viewCell.ConfigurationItem;
+			var listSwitch = (ListSwitch)sender;
+			var value = (LeaveWorkflowDetail)listSwitch.ConfigurationItem;
 
-			if (viewCell.IsToggled)
+			if (listSwitch.IsToggled)
 			{
 				if (!toBeApprove.Contains(value))
 					toBeApprove.Add(value);

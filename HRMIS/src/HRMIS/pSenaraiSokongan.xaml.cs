@@ -33,7 +33,7 @@ namespace HRMIS
         /// Applications whose switch is on, kept in toggle order; Callservices acts on this list,
         /// not on the ListView selection.
         /// </summary>
-        private List<LeaveWorkflowDetail> c = new List<LeaveWorkflowDetail>();
+        private List<LeaveWorkflowDetail> toBeApprove = new List<LeaveWorkflowDetail>();
         public ObservableCollection<WaitForSupport> _name;
         public ObservableCollection<WaitForSupport> Name
         {
@@ -172,18 +172,18 @@ namespace HRMIS
 
             if (_check.IsToggled)
             {
-                // The Contains checks keep c free of duplicates when a switch reports the same
-                // state twice.
-                if (!c.Contains(_leaveCheck))
+                // The Contains checks keep toBeApprove free of duplicates when a switch reports the
+                // same state twice.
+                if (!toBeApprove.Contains(_leaveCheck))
                 {
-                    c.Add(_leaveCheck);
+                    toBeApprove.Add(_leaveCheck);
                 }
             }
             else
             {
-                if (c.Contains(_leaveCheck))
+                if (toBeApprove.Contains(_leaveCheck))
                 {
-                    c.Remove(_leaveCheck);
+                    toBeApprove.Remove(_leaveCheck);
                 }
             }
         }
@@ -195,7 +195,7 @@ namespace HRMIS
         {
             if (CrossConnectivity.Current.IsConnected)
             {
-                if (c.Count == 0)
+                if (toBeApprove.Count == 0)
                 {
                     DisplayAlert("HRMIS Mobile", "Sila pilih sekurang-kurangnya satu permohonan.", "Ok");
                     return;
@@ -203,13 +203,13 @@ namespace HRMIS
 
                 // Exactly one application must be selected; with two or more nothing is sent, so
                 // the loop below runs once.
-                if (c.Count > 1)
+                if (toBeApprove.Count > 1)
                 {
                     DisplayAlert("HRMIS Mobile", "Sokongan hanya dibenarkan pada satu permohonan sahaja.", "Ok");
                     return;
                 }
 
-                foreach (var item in c)
+                foreach (var item in toBeApprove)
                 {
                     UserDialogs.Instance.ShowLoading("Sila Tunggu", MaskType.Black);
 
