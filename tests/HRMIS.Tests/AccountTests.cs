@@ -5,7 +5,7 @@ using HRMIS;
 using Xamarin.Forms;
 using Xunit;
 
-// Jobs 2–5: log in, the main menu, the profile, log out, "Perkhidmatan".
+// Log in, the main menu, the profile, log out, "Perkhidmatan".
 [Collection("Phone")]
 public class AccountTests
 {

@@ -7,7 +7,7 @@ using SkiaSharp;
 using Xamarin.Forms;
 using Xunit;
 
-// Jobs 6–9: applying for cuti rehat, cuti sambilan, cuti sakit and pergerakan from PermohonanMenu, with the
+// Applying for cuti rehat, cuti sambilan, cuti sakit and pergerakan from PermohonanMenu, with the
 // search pages for the officers. Dates lie in 2027 (seeded holiday 31/08/2027 is a Tuesday).
 [Collection("Phone")]
 public class ApplyTests

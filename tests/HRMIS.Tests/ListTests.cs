@@ -8,7 +8,7 @@ using SkiaSharp;
 using Xamarin.Forms;
 using Xunit;
 
-// Jobs 10–15: the status list, change of replacement, the replacement / support / approval lists, attachments.
+// The status list, change of replacement, the replacement / support / approval lists, attachments.
 // Applications are arranged at the gateway (aminah 1001 applies; farid 1002 replaces, salmah 1003 supports,
 // zainal 1004 approves), then the lists are driven through the app.
 [Collection("Phone")]
