@@ -46,10 +46,10 @@ namespace HRMIS
                         req_authenticate.deviceName = CrossDevice.Device.Model;
                         req_authenticate.deviceType = CrossDevice.Device.OperatingSystem;
 
-                        var auth_client1 = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
+                        var auth_client = new LeaveAppServiceClient(App.CreateBinding(), App.GetEndpoint());
                         // The completed event arrives off the UI thread. All page and App updates
                         // are marshalled back to the main thread.
-                        auth_client1.AuthenticateCompleted += (sender, e) =>
+                        auth_client.AuthenticateCompleted += (sender, e) =>
                         {
                             Device.BeginInvokeOnMainThread(async () =>
                             {
@@ -191,7 +191,7 @@ namespace HRMIS
                         {
                             // Only synchronous exceptions from starting the call reach this catch.
                             // Failures during the call come back through e.Error above.
-                            auth_client1.AuthenticateAsync(req_authenticate);
+                            auth_client.AuthenticateAsync(req_authenticate);
 
                         }
                         catch (Exception ex2)
