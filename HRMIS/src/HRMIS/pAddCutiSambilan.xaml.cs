@@ -203,7 +203,6 @@ namespace HRMIS
                                     {
                                         await Navigation.PopModalAsync();
                                     }
-                                    ;
                                 }
                                 else
                                 {
