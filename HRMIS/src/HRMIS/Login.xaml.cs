@@ -22,7 +22,7 @@ namespace HRMIS
             txtpassword.TextColor = Color.FromHex(App.TextColor);
             // The handler is synchronous. Every DisplayAlert here is fire-and-forget, so each
             // return happens without waiting for the user to dismiss the alert.
-            btnLogin.Clicked += (btnsender, ex) =>
+            btnLogin.Clicked += (btnsender, args) =>
             {
                 // Both fields must be non-empty. Whitespace-only input still passes and goes to
                 // the service.
@@ -194,10 +194,10 @@ namespace HRMIS
                             auth_client.AuthenticateAsync(req_authenticate);
 
                         }
-                        catch (Exception ex2)
+                        catch (Exception ex)
                         {
                             UserDialogs.Instance.HideLoading();
-                            DisplayAlert("HRMIS Mobile", "HRMIS Mobile service menghadapi masalah. Sila cuba semula. " + ex2.Message, "OK");
+                            DisplayAlert("HRMIS Mobile", "HRMIS Mobile service menghadapi masalah. Sila cuba semula. " + ex.Message, "OK");
                         }
 
                     }
