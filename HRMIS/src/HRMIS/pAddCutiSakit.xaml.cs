@@ -237,8 +237,8 @@ namespace HRMIS
                             return;
                         }
 
-                        string fileName1 = file.Path.Substring(file.Path.LastIndexOf('/') + 1);
-                        lblDokumenSokongan.Text = fileName1;
+                        string fileName = file.Path.Substring(file.Path.LastIndexOf('/') + 1);
+                        lblDokumenSokongan.Text = fileName;
 
                         docFileDesc = photoName;
                         docFileOriName = photoName;

@@ -101,9 +101,9 @@ namespace HRMIS
 		{
 				// Each row's button carries its LeaveSuppDocDetail as CommandParameter; the id and
 				// description are stored on App for the viewer page.
-				HrmisGatewayModel.Dto.LeaveSuppDocDetail lv1 = (HrmisGatewayModel.Dto.LeaveSuppDocDetail)((Button)sender).CommandParameter;
-				App.App_attachedId = lv1.attachId.ToString();
-				App.App_Namaappattachment = lv1.attachDesc;
+				HrmisGatewayModel.Dto.LeaveSuppDocDetail suppDoc = (HrmisGatewayModel.Dto.LeaveSuppDocDetail)((Button)sender).CommandParameter;
+				App.App_attachedId = suppDoc.attachId.ToString();
+				App.App_Namaappattachment = suppDoc.attachDesc;
 
 				if (CrossConnectivity.Current.IsConnected)
 				{
