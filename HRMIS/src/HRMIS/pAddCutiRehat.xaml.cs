@@ -84,7 +84,7 @@ namespace HRMIS
 			btnSubmit.Clicked += (object sender2, EventArgs g) => {
 
 				DateTime kini = DateTime.Today;
-				int refind = 1;
+				int futuredate = 1;
 
 				if (dpDateFrom.Date > dpDateTo.Date)
 				{
@@ -94,10 +94,10 @@ namespace HRMIS
 				{
 
 					// A start date after today needs a replacement. Leave starting today or
-					// earlier is sent without one, and refind records which rule applies.
+					// earlier is sent without one, and futuredate records which rule applies.
 					if (dpDateFrom.Date > kini)
 					{
-						refind = 1;
+						futuredate = 1;
 
 						if (string.IsNullOrEmpty(txtPengganticoid.Text))
 						{
@@ -106,7 +106,7 @@ namespace HRMIS
 						}
 					}
 					else {
-						refind = 0;
+						futuredate = 0;
 					}
 
 					if (string.IsNullOrEmpty(txtPenyokongcoid.Text))
@@ -120,24 +120,24 @@ namespace HRMIS
 						}
 						else {
 
-							bool checked2 = false;
-							if(refind == 0)
+							bool finalchecked = false;
+							if(futuredate == 0)
 							{
 								if( !string.IsNullOrEmpty(txtPenyokongcoid.Text) && !string.IsNullOrEmpty(txtPeluluscoid.Text) )
 								{
-									checked2 = true;
+									finalchecked = true;
 								}
 							}
 							else
 							{
-								//refind
+								//futuredate
 								if( !string.IsNullOrEmpty(txtPengganticoid.Text) && !string.IsNullOrEmpty(txtPenyokongcoid.Text) && !string.IsNullOrEmpty(txtPeluluscoid.Text) )
 								{
-									checked2 = true;
+									finalchecked = true;
 								}
 							}
 
-							if(checked2)
+							if(finalchecked)
 							{
 
 								//boolien network check is nac
